@@ -1,0 +1,26 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+public class LevelReset : MonoBehaviour
+	,IPointerClickHandler
+{
+
+	public LevelReset ()
+	{
+	}
+	/// <summary>
+	/// Reloads the current level asynchronously. Clicks arrive only through an EventSystem.
+	/// </summary>
+	public void OnPointerClick (PointerEventData data)
+	{
+		Application.LoadLevelAsync (Application.loadedLevelName);
+	}
+	
+
+	// Update is called once per frame
+	void Update () {
+	
+		
+	}
+}
