@@ -6,9 +6,6 @@ public class LevelReset : MonoBehaviour
 	,IPointerClickHandler
 {
 
-	public LevelReset ()
-	{
-	}
 	/// <summary>
 	/// Reloads the current level asynchronously. Clicks arrive only through an EventSystem.
 	/// </summary>

@@ -2,9 +2,6 @@ using UnityEngine;
 namespace UnitySampleAssets._2D
 {
 public class Restarter : MonoBehaviour {
-		public Restarter()
-		{
-		}
 		/// <summary>
 		/// Any collider tagged Player that enters this trigger reloads the current level.
 		/// </summary>
