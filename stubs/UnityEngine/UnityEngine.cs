@@ -58,7 +58,7 @@ namespace UnityEngine
 		public static void print(object message) { Console.WriteLine(message); }
 	}
 
-	public class Transform { public Vector3 position, localScale; }
+	public class Transform { public Vector3 position; }
 	public class Renderer : Component { public Material material = new Material(); public string sortingLayerName; }
 	public class Material { public Vector2 mainTextureOffset; }
 	public class Collider2D : Component { }
@@ -81,7 +81,6 @@ namespace UnityEngine
 	{
 		public float x, y, z;
 		public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
-		public static implicit operator Vector2(Vector3 v) { return new Vector2(v.x, v.y); }
 		public override string ToString() { return "(" + x + ", " + y + ", " + z + ")"; }
 	}
 

@@ -78,7 +78,6 @@ namespace UnitySampleAssets._2D
 		
 		private void changeGround()
 		{
-			Vector2 scale = character.transform.localScale;
 			Vector3 position = character.transform.position;
 			if (onFront) {
 				// Moving back puts the character at z 5, one unit up. Moving front puts it at z 0,
